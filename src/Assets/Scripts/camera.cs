@@ -2,6 +2,11 @@ using UnityEngine;
 
 public partial class camera : MonoBehaviour
 {
+    public GameObject player;
+    float sensitivity = 2;
+    float viewer_x;
+    float viewer_y;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -5,6 +5,10 @@ public partial class player_movement : MonoBehaviour
     float move_speed = 10;
     float jump_force = 10;
     float max_velocity = 10;
+    float sensitivity = 2;
+    float viewer;
+    Vector3 jump;
+    Rigidbody rb;
     
     void Start()
     {
