@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class camera : MonoBehaviour
+public class camera : MonoBehaviour
 {
     public GameObject player;
     float sensitivity = 2;

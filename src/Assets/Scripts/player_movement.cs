@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class player_movement : MonoBehaviour
+public class player_movement : MonoBehaviour
 {
     float move_speed = 10;
     float jump_force = 10;
