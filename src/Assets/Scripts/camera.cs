@@ -4,8 +4,8 @@ public class camera : MonoBehaviour
 {
     public GameObject player;
     float sensitivity = 2;
-    float viewer_x;
-    float viewer_y;
+    float yaw;
+    float pitch;
 
     // Start is called before the first frame update
     void Start()
@@ -17,10 +17,10 @@ public class camera : MonoBehaviour
     void Update()
     {
         transform.position = new Vector3(player.transform.position.x, player.transform.position.y + 1, player.transform.position.z);
-        viewer_x += Input.GetAxis("Mouse X") * sensitivity;
-        viewer_y += Input.GetAxis("Mouse Y") * sensitivity;
-        viewer_y = Mathf.Clamp(viewer_y, -90, 90);
+        yaw += Input.GetAxis("Mouse X") * sensitivity;
+        pitch += Input.GetAxis("Mouse Y") * sensitivity;
+        pitch = Mathf.Clamp(pitch, -90, 90);
 
-        transform.eulerAngles = new Vector3(-viewer_y, viewer_x, transform.eulerAngles.z);
+        transform.eulerAngles = new Vector3(-pitch, yaw, transform.eulerAngles.z);
     }
 }

@@ -6,7 +6,7 @@ public class player_movement : MonoBehaviour
     float jump_force = 10;
     float max_velocity = 10;
     float sensitivity = 2;
-    float viewer;
+    float yaw;
     Vector3 jump;
     Rigidbody rb;
     
@@ -19,8 +19,8 @@ public class player_movement : MonoBehaviour
 
     void Update()
     {
-        viewer += Input.GetAxis("Mouse X") * sensitivity;
-        transform.eulerAngles = new Vector3(transform.eulerAngles.x, viewer, transform.eulerAngles.z);
+        yaw += Input.GetAxis("Mouse X") * sensitivity;
+        transform.eulerAngles = new Vector3(transform.eulerAngles.x, yaw, transform.eulerAngles.z);
     }
 
     void FixedUpdate()
